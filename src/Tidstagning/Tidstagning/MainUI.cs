@@ -216,5 +216,10 @@ namespace Tidstagning
             Properties.Settings.Default.SignalLength = (uint)numericSignalLength.Value;
             Properties.Settings.Default.Save();
         }
+
+        private void MainUI_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            horn.Close();
+        }
     }
 }
