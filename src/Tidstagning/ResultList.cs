@@ -47,7 +47,7 @@ namespace Tidstagning
         public void WriteDNF(Entry Boat)
         {
             Write("Udgået! - " + Boat.Name + " - " + Boat.Completed_Time.ToString());
-            WriteCSV(racenumber + "," + Boat.SailNumber + ",00:00:00,DNC,");
+            WriteCSV(racenumber + "," + Boat.SailNumber + ",00:00:00,DNF,");
         }
         public void Write(string textstring)
         {

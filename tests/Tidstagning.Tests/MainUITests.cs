@@ -49,6 +49,15 @@ namespace Tidstagning.Tests
         }
 
         [Fact]
+        public void Start_PassesOverABlankLineInDeltager()
+        {
+            File.WriteAllLines(Folder + "Deltager.txt", Boats.Concat(new[] { "" }));
+            var next = new MainUI();
+            Assert.Equal(Boats.Length, Field<BindingList<Entry>>(next, "entries").Count);
+            next.Close();
+        }
+
+        [Fact]
         public void StartingATitledRace_WritesTheHeaders()
         {
             var txt = Start("Løb 1");
@@ -85,7 +94,7 @@ namespace Tidstagning.Tests
             var boat = Click("DNF", 0);
 
             Assert.Equal("Udgået! - Aphrodite - " + boat.Completed_Time, Lines(txt).Last());
-            Assert.Equal("Løb 3,DEN 101,00:00:00,DNC,", Lines(Path.ChangeExtension(txt, ".csv")).Last());
+            Assert.Equal("Løb 3,DEN 101,00:00:00,DNF,", Lines(Path.ChangeExtension(txt, ".csv")).Last());
             Assert.Equal(new[] { "Blæksprutten", "Havørnen" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Complete"].Value));
         }
 
@@ -99,6 +108,20 @@ namespace Tidstagning.Tests
             Assert.StartsWith("Løb afsluttet den: ", log[log.Length - 2]);
             foreach (var file in new[] { txt, Path.ChangeExtension(txt, ".csv") })
                 new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
+        [Fact]
+        public void StoppingTheRace_EndsItsStartProcedure_AndTheNextRaceRunsItOnce()
+        {
+            var signal = DateTime.Parse(DateTime.Now.AddSeconds(3).ToString("HH:mm:ss"));
+            File.WriteAllLines(Folder + "Startprocedure.txt", new[] { signal.ToString("HH:mm:ss") });
+            Field<CheckBox>(form, "checkStartProcedure").Checked = true;
+            Start("Løb 6");
+            Call(form, "btnStop_Click", form, EventArgs.Empty);
+            var txt = Start("Løb 7");
+            Pump(() => DateTime.Now > signal.AddSeconds(1));
+
+            Assert.Single(Lines(txt), "HORN!");
         }
 
         [Fact]
@@ -140,6 +163,7 @@ namespace Tidstagning.Tests
                 var first = harness.OpenMainUI();
                 Field<NumericUpDown>(first, "numericSignalLength").Value = 1230;
                 Field<ComboBox>(first, "comboComport").SelectedItem = other.Port;
+                Assert.EndsWith("relay 1 off", harness.Next()); // the port left is closed
                 first.Close();
                 Assert.EndsWith("relay 1 off", other.Next());
                 Properties.Settings.Default.Reload();

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Tidstagning.Tests
@@ -21,6 +22,18 @@ namespace Tidstagning.Tests
                     Assert.InRange((TimeSpan.Parse(signals[i][0]) - TimeSpan.Parse(signals[i - 1][0])).TotalMilliseconds, 280, 450);
                 relay.Close();
             }
+        }
+
+        [Fact]
+        public void APortThatCannotBeOpened_IsToldToTheUser()
+        {
+            var told = 0;
+            using (var timer = new Timer { Interval = 200, Enabled = true })
+            {
+                timer.Tick += (sender, e) => { foreach (var box in Application.OpenForms.Cast<Form>().ToArray()) { told++; box.Close(); } };
+                new Relay("/dev/ttyUSB99");
+            }
+            Assert.Equal(1, told);
         }
     }
 }

@@ -23,6 +23,7 @@ namespace Tidstagning
             string line;
             while ((line = reader.ReadLine()) != null)
             {
+                if (line.Trim() == "") continue;
                 var entry_fields = line.Split(',');
                 entries.Add(new Entry(entry_fields[0], entry_fields[1]));
             }
@@ -125,6 +126,8 @@ namespace Tidstagning
             btnStart.Enabled = true;
             liste.WriteFooter();
             liste.Close();
+            // stop a start procedure still running and read it again for the next race
+            checkStartProcedure_CheckedChanged(sender, e);
 
             checkStartProcedure.Enabled = true;
             flowLayoutPanelConfiguration.Enabled = true;
@@ -153,6 +156,7 @@ namespace Tidstagning
         {
             if (comboComport.Items.Count == 0)
                 return;
+            if (horn != null) horn.Close();
             horn = new Relay(comboComport.SelectedItem.ToString());
             
             Properties.Settings.Default.ComPort = comboComport.SelectedItem.ToString();

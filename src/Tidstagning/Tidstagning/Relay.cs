@@ -26,8 +26,9 @@ namespace Tidstagning
             {
                 com.Open();
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show("Hornet virker ikke, " + ComPort + " kunne ikke åbnes:" + Environment.NewLine + ex.Message);
             }
         }
 
