@@ -42,7 +42,7 @@ namespace Tidstagning
             this.grid = new System.Windows.Forms.DataGridView();
             this.Complete = new System.Windows.Forms.DataGridViewButtonColumn();
             this.DNF = new System.Windows.Forms.DataGridViewButtonColumn();
-            this.txtLog = new System.Windows.Forms.TableLayoutPanel();
+            this.tableLayoutPanelMain = new System.Windows.Forms.TableLayoutPanel();
             this.lblClock = new System.Windows.Forms.Label();
             this.flowLayoutPanelConfiguration = new System.Windows.Forms.FlowLayoutPanel();
             this.numericSignalLength = new System.Windows.Forms.NumericUpDown();
@@ -51,11 +51,11 @@ namespace Tidstagning
             this.label2 = new System.Windows.Forms.Label();
             this.buttonConfig = new System.Windows.Forms.Button();
             this.Clock = new System.Windows.Forms.Timer(this.components);
-            this.nameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sailNumberDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.entryBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).BeginInit();
-            this.txtLog.SuspendLayout();
+            this.tableLayoutPanelMain.SuspendLayout();
             this.flowLayoutPanelConfiguration.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericSignalLength)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.entryBindingSource)).BeginInit();
@@ -177,9 +177,9 @@ namespace Tidstagning
             this.grid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Complete,
-            this.nameDataGridViewTextBoxColumn,
+            this.sailNumberDataGridViewTextBoxColumn,
             this.DNF});
-            this.txtLog.SetColumnSpan(this.grid, 2);
+            this.tableLayoutPanelMain.SetColumnSpan(this.grid, 2);
             this.grid.DataSource = this.entryBindingSource;
             this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
@@ -188,14 +188,14 @@ namespace Tidstagning
             this.grid.Name = "grid";
             this.grid.ReadOnly = true;
             this.grid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
-            this.txtLog.SetRowSpan(this.grid, 2);
+            this.tableLayoutPanelMain.SetRowSpan(this.grid, 2);
             this.grid.RowTemplate.DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grid.RowTemplate.Height = 30;
             this.grid.RowTemplate.ReadOnly = true;
             this.grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid.Size = new System.Drawing.Size(1039, 542);
             this.grid.TabIndex = 0;
-            this.grid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_Click);
+            this.grid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellClick);
             this.grid.CellMouseEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellMouseEnter);
             this.grid.CellMouseLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellMouseLeave);
             // 
@@ -216,28 +216,28 @@ namespace Tidstagning
             this.DNF.Text = "Udgået";
             this.DNF.UseColumnTextForButtonValue = true;
             // 
-            // txtLog
+            // tableLayoutPanelMain
             // 
-            this.txtLog.ColumnCount = 3;
-            this.txtLog.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 270F));
-            this.txtLog.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.txtLog.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 550F));
-            this.txtLog.Controls.Add(this.grid, 1, 0);
-            this.txtLog.Controls.Add(this.txtHeader, 0, 0);
-            this.txtLog.Controls.Add(this.txtDebug, 1, 2);
-            this.txtLog.Controls.Add(this.lblClock, 2, 2);
-            this.txtLog.Controls.Add(this.panel1, 0, 1);
-            this.txtLog.Controls.Add(this.flowLayoutPanelConfiguration, 0, 2);
-            this.txtLog.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtLog.Location = new System.Drawing.Point(0, 0);
-            this.txtLog.Name = "txtLog";
-            this.txtLog.RowCount = 3;
-            this.txtLog.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.txtLog.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 77.77778F));
-            this.txtLog.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 22.22222F));
-            this.txtLog.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.txtLog.Size = new System.Drawing.Size(1315, 694);
-            this.txtLog.TabIndex = 8;
+            this.tableLayoutPanelMain.ColumnCount = 3;
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 270F));
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 550F));
+            this.tableLayoutPanelMain.Controls.Add(this.grid, 1, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.txtHeader, 0, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.txtDebug, 1, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.lblClock, 2, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.panel1, 0, 1);
+            this.tableLayoutPanelMain.Controls.Add(this.flowLayoutPanelConfiguration, 0, 2);
+            this.tableLayoutPanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanelMain.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanelMain.Name = "tableLayoutPanelMain";
+            this.tableLayoutPanelMain.RowCount = 3;
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 77.77778F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 22.22222F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanelMain.Size = new System.Drawing.Size(1315, 694);
+            this.tableLayoutPanelMain.TabIndex = 8;
             // 
             // lblClock
             // 
@@ -341,12 +341,12 @@ namespace Tidstagning
             this.Clock.Enabled = true;
             this.Clock.Tick += new System.EventHandler(this.Clock_Tick);
             // 
-            // nameDataGridViewTextBoxColumn
+            // sailNumberDataGridViewTextBoxColumn
             // 
-            this.nameDataGridViewTextBoxColumn.DataPropertyName = "SailNumber";
-            this.nameDataGridViewTextBoxColumn.HeaderText = "Sejlnummer";
-            this.nameDataGridViewTextBoxColumn.Name = "nameDataGridViewTextBoxColumn";
-            this.nameDataGridViewTextBoxColumn.ReadOnly = true;
+            this.sailNumberDataGridViewTextBoxColumn.DataPropertyName = "SailNumber";
+            this.sailNumberDataGridViewTextBoxColumn.HeaderText = "Sejlnummer";
+            this.sailNumberDataGridViewTextBoxColumn.Name = "sailNumberDataGridViewTextBoxColumn";
+            this.sailNumberDataGridViewTextBoxColumn.ReadOnly = true;
             // 
             // entryBindingSource
             // 
@@ -358,19 +358,19 @@ namespace Tidstagning
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.ClientSize = new System.Drawing.Size(1315, 694);
-            this.Controls.Add(this.txtLog);
+            this.Controls.Add(this.tableLayoutPanelMain);
             this.DoubleBuffered = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "MainUI";
             this.Text = "Tidstagning";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.MainUI_Load);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MainUI_FormClosed);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grid)).EndInit();
-            this.txtLog.ResumeLayout(false);
-            this.txtLog.PerformLayout();
+            this.tableLayoutPanelMain.ResumeLayout(false);
+            this.tableLayoutPanelMain.PerformLayout();
             this.flowLayoutPanelConfiguration.ResumeLayout(false);
             this.flowLayoutPanelConfiguration.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericSignalLength)).EndInit();
@@ -390,10 +390,10 @@ namespace Tidstagning
         private System.Windows.Forms.Button btnStop;
         private System.Windows.Forms.TextBox txtHeader;
         private System.Windows.Forms.DataGridView grid;
-        private System.Windows.Forms.TableLayoutPanel txtLog;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelMain;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelConfiguration;
         private System.Windows.Forms.DataGridViewButtonColumn Complete;
-        private System.Windows.Forms.DataGridViewTextBoxColumn nameDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sailNumberDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewButtonColumn DNF;
         private System.Windows.Forms.CheckBox checkStartProcedure;
         private System.Windows.Forms.Timer Clock;

@@ -45,7 +45,7 @@ namespace Tidstagning
             else
                 comboComport.SelectedIndex = idx;
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainUI_Load(object sender, EventArgs e)
         {
             grid.DataSource = entries;
         }
@@ -63,7 +63,7 @@ namespace Tidstagning
             }
         }
 
-        private void grid_Click(object sender, DataGridViewCellEventArgs e)
+        private void grid_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (!btnStop.Enabled) return;
 

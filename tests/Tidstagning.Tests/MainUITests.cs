@@ -37,7 +37,7 @@ namespace Tidstagning.Tests
         private Entry Click(string column, int row)
         {
             var boat = Field<BindingList<Entry>>(form, "entries")[row];
-            Call(form, "grid_Click", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+            Call(form, "grid_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
             return boat;
         }
 
@@ -45,7 +45,7 @@ namespace Tidstagning.Tests
         public void Start_ShowsTheBoatsOfDeltagerInTheGrid()
         {
             var rows = grid.Rows.Cast<DataGridViewRow>();
-            Assert.Equal(Boats, rows.Select(r => r.Cells["Complete"].Value + "," + r.Cells["nameDataGridViewTextBoxColumn"].Value));
+            Assert.Equal(Boats, rows.Select(r => r.Cells["Complete"].Value + "," + r.Cells["sailNumberDataGridViewTextBoxColumn"].Value));
         }
 
         [Fact]
