@@ -6,14 +6,14 @@ namespace Tidstagning
     class ResultList
     {
         private StreamWriter filehandle;
-        private StreamWriter filehandle2;
+        private StreamWriter filehandleCSV;
         private MainUI parentForm;
         private string racenumber;
         public ResultList(string filename, MainUI log_object)
         {
             filename = MakeSafeFilename(filename, '_');
             filehandle = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Tidstagning/" + filename + "_" + DateTime.Now.ToString(" dd-MM-yyyy HH-mm-ss") + ".txt");
-            filehandle2 = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Tidstagning/" + filename + "_" + DateTime.Now.ToString(" dd-MM-yyyy HH-mm-ss") + ".csv");
+            filehandleCSV = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Tidstagning/" + filename + "_" + DateTime.Now.ToString(" dd-MM-yyyy HH-mm-ss") + ".csv");
             parentForm = log_object;
         }
         private string MakeSafeFilename(string filename, char replaceChar)
@@ -57,13 +57,13 @@ namespace Tidstagning
         }
         public void WriteCSV(string textstring)
         {
-            filehandle2.WriteLine(textstring);
-            filehandle2.Flush();
+            filehandleCSV.WriteLine(textstring);
+            filehandleCSV.Flush();
         }
         public void Close()
         {
             filehandle.Close();
-            filehandle2.Close();
+            filehandleCSV.Close();
         }
     }
 }
