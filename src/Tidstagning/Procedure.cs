@@ -120,7 +120,7 @@ namespace Tidstagning
             log.Write("Næste signal: " + alertTime.ToString(@"HH\:mm\:ss") + " Om: " + timeToGo.ToString(@"hh\:mm\:ss"));
             timer = new Timer(x => {
                 Alarm();
-            }, null, timeToGo, new System.TimeSpan(0));
+            }, null, timeToGo, TimeSpan.Zero);
 
         }
 

@@ -91,7 +91,7 @@ namespace Tidstagning
                 {
                     signals.Dequeue();
                     Run();
-                }, null, spec.duration, -1);
+                }, null, spec.duration, Timeout.Infinite);
                 
             }
 
@@ -107,7 +107,7 @@ namespace Tidstagning
 
                 Debug.WriteLine("COM: " + com.PortName + " Write: 0x" + Convert.ToString(msg[2], 16));
 
-                com.Write(msg, 0, 3);
+                com.Write(msg, 0, msg.Length);
             }
         }
 
